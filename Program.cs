@@ -13,7 +13,7 @@ public class Program
 			script = new MultiStart { levelToLoad1 = "Livello1", levelToLoad2 = "Livello2", levelToLoad3 = "Livello3",
 				levelToLoad4 = "Livello4", levelToLoad5 = "Livello5", levelToLoad6 = "Livello6", levelinfo = "Info", livindietro = "Titolo" };
 			string[] names = {"Gioca1", "Gioca2", "Gioca3", "Gioca4", "Gioca5", "Gioca6", "info", "Indietro"};
-			for(int n = 0; n < 8; n++){
+			for(int n = 0; n < names.Length; n++){
 				AddButton(names[n], n % 4 * 2 - 3, n < 4 ? 1 : -1);
 			}
 			// Saved progress, else 0 as on a first run.

@@ -1,4 +1,4 @@
-// One test a job, through the example host; the stand-in is static: one class.
+// Tests through the example host; the stand-in is static: one class.
 using UnityEngine;
 using Xunit;
 
